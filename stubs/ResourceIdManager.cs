@@ -1,0 +1,7 @@
+// Stands in for the Android runtime.
+namespace Android.Runtime {
+	public static class ResourceIdManager {
+		public static void UpdateIdValues() {
+		}
+	}
+}
